@@ -1,0 +1,9 @@
+namespace EvriDor
+{
+    /// <summary>
+    /// Object that receives messages.
+    /// </summary>
+    public interface IMsgReceiver
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace EvriDor.Managers
+{
+    /// <summary>
+    /// Data manager.
+    /// </summary>
+    public class DataManager : WSingleton<DataManager>
+    {
+    }
+}
