@@ -74,8 +74,8 @@ namespace EvriDor.Managers
         {
             // Each argument must be a boxed float or the cast throws; with several, the last one
             // wins.
-            foreach (object valume in args)
-                sfxSource.volume = (float)valume;
+            foreach (object volume in args)
+                sfxSource.volume = (float)volume;
         }
     }
 }
