@@ -20,7 +20,7 @@ namespace EvriDor.Managers
         /// Data manager
         /// </summary>
         private DataManager dataManager;
-        private GlobalManager glbMgr;
+        private GlobalManager globalManager;
 
         /// <summary>
         /// Sounds' pitch level
@@ -37,9 +37,9 @@ namespace EvriDor.Managers
 		 */
         private void Start()
         {
-            if (glbMgr == null)
+            if (globalManager == null)
             {
-                glbMgr = WSingleton<GlobalManager>.Instance;
+                globalManager = WSingleton<GlobalManager>.Instance;
             }
             if (dataManager == null)
             {
